@@ -1,0 +1,79 @@
+using System.Collections.Generic;
+
+namespace ZenvaRo.Entities
+{
+   /// <summary>
+   /// Filter, paging, sorting and grouping options; each expression list exists only if enabled in
+   /// the constructor.
+   /// </summary>
+   public class FindOptions
+    {
+        private List<FindExpression> _intersection;
+        private List<FindExpression> _union;
+
+        public IEnumerable<FindExpression> Intersection
+        {
+            get { return _intersection; }
+            // The cast throws unless the value is a List<FindExpression>; null is accepted.
+            set { _intersection = (List<FindExpression>)value; }
+        }
+
+        public IEnumerable<FindExpression> Union
+        {
+            get { return _union; }
+            // The cast throws unless the value is a List<FindExpression>; null is accepted.
+            set { _union = (List<FindExpression>)value; }
+        }
+
+        public FindExpressionOperator Operator { get; set; }
+        public int? Skip { get; set; }
+        public int? Take { get; set; }
+        public IDictionary<string, Sorting> SortByFields { get; set; }
+        public IEnumerable<string> GroupByFields { get; set; }
+
+
+        public FindOptions(bool withIntersection = true, bool withUnion = true)
+        {
+            if (withIntersection){
+                _intersection = new List<FindExpression>();    
+            }
+
+            if (withUnion)
+            {
+                _union = new List<FindExpression>();
+            }
+        }
+
+        public void AddIntersection(string property, string comparisonOperator, dynamic value)
+        {
+            AddIntersection(new FindExpression(property, comparisonOperator, value));
+        }
+
+        public void AddIntersection(FindExpression findExpression)
+        {
+            // When intersection is disabled, additions are silently dropped.
+            if (_intersection == null)
+            {
+                return;
+            }
+
+            _intersection.Add(findExpression);
+        }
+
+        public void AddUnion(string property, string comparisonOperator, dynamic value)
+        {
+            AddUnion(new FindExpression(property, comparisonOperator, value));
+        }
+
+        public void AddUnion(FindExpression findExpression)
+        {
+            // When union is disabled, additions are silently dropped.
+            if (_union == null)
+            {
+                return;
+            }
+            _union.Add(findExpression);
+        }
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace ZenvaRo.MultiTenancy
+{
+    public interface ITenantResolver
+    {
+        ICoraTenant Tenant { get; }
+    }
+}
