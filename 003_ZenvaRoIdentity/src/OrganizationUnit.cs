@@ -1,4 +1,3 @@
-using ZenvaRo.Entities.Attributes;
 using ZenvaRo.Entities;
 using ZenvaRo.Common;
 

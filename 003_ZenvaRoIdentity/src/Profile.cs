@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ZenvaRo.Entities.Attributes;
 using ZenvaRo.Entities;
 using ZenvaRo.Common;
 
