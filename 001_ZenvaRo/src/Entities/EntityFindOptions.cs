@@ -1,3 +1,5 @@
+using ZenvaRo.Common.Entities;
+
 namespace ZenvaRo.Entities
 {
  /// <summary>
@@ -22,10 +24,11 @@ namespace ZenvaRo.Entities
         }
 
         /// <summary>
-        /// Adds nothing for now, so ids passed to the constructors have no effect on the options.
+        /// Adds "EntityId = id" to the union, so several ids match any of them.
         /// </summary>
         protected void AddEntityId(dynamic entityId)
         {
+            AddUnion(ENTITY_ID, QueryOperators.Equal, entityId);
         }
 
         protected void AddEntitiesId(object[] entities)

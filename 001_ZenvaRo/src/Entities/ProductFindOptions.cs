@@ -1,3 +1,5 @@
+using ZenvaRo.Common.Entities;
+
 namespace ZenvaRo.Entities
 {
     /// <summary>
@@ -27,6 +29,7 @@ namespace ZenvaRo.Entities
 
         private void AddProductId(dynamic productId)
         {
+            AddUnion(PRODUCT_ID, QueryOperators.Equal, productId);
         }
 
     }
