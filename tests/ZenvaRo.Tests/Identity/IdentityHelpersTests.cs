@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Newtonsoft.Json.Linq;
 using Xunit;
 using ZenvaRo.Common;
+using ZenvaRo.Identity;
 using ZenvaRo.Identity.Public;
 
 namespace ZenvaRo.Tests.Identity
@@ -18,6 +19,19 @@ namespace ZenvaRo.Tests.Identity
             Assert.Equal(new List<object> { 1, 2 }, multi.Value);
             Assert.Equal(12.5m, single.Value);
             Assert.Equal(" ", blank.Value);
+        }
+
+        [Fact]
+        public void UserHelpers_JoinMaskAndMatchProfiles()
+        {
+            var ann = new UniversalPrincipal { FirstName = "Ann", LastName = "Lee", Profiles = new[] { new UserProfile("p1", "Sales", "Sales", 1) } };
+
+            Assert.Equal("Ann Lee , Bo ", new[] { ann, new UniversalPrincipal { FirstName = "Bo" } }.ToCommaSeparated());
+            Assert.Equal("12XXXX789", "123456789".Masked(2, 3));
+            Assert.Equal("", "123".Masked(2, 3));
+            Assert.True(ann.IsInProfiles(new[] { "sales" }));
+            Assert.False(new UniversalPrincipal().IsInProfiles(new[] { "sales" }));
+            Assert.Equal(new[] { "SALES" }, ann.CommonProfiles(new[] { "admin", "SALES" }));
         }
     }
 }
