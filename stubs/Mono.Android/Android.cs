@@ -1,7 +1,7 @@
 // Stand-in of the Android framework and AndroidX classes the binding names, as managed peers with
 // the Java classes of the host behind them (namespace Java.Host): only the members the binding and
 // its users call. Nothing is drawn or laid out: a view keeps its id, context, parent, children,
-// click listener, alpha and padding.
+// click listener, alpha, padding and width.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -58,16 +58,12 @@ namespace AndroidX.Fragment.App
 
         public Activity Activity => JavaPeer<JavaFragment>().Activity?.As<Activity>();
 
-        public View View => JavaPeer<JavaFragment>().View?.As<View>();
-
         /// <summary>
-        /// The host's part: what the fragment manager does when it adds the fragment, with its
-        /// view, to an activity.
+        /// The host's part: what the fragment manager does when it adds the fragment to an activity.
         /// </summary>
-        public void Attach(Activity activity, View view)
+        public void Attach(Activity activity)
         {
             JavaPeer<JavaFragment>().Activity = activity.JavaPeer<JavaActivity>();
-            JavaPeer<JavaFragment>().View = view.JavaPeer<JavaView>();
         }
     }
 }
@@ -101,8 +97,6 @@ namespace Android.Views
             set => JavaPeer<JavaView>().Id = value;
         }
 
-        public Context Context => JavaPeer<JavaView>().Context.As<Context>();
-
         public ViewGroup Parent => JavaPeer<JavaView>().Parent?.As<ViewGroup>();
 
         public float Alpha => JavaPeer<JavaView>().Alpha;
@@ -120,8 +114,6 @@ namespace Android.Views
         {
         }
 
-        public int ChildCount => JavaPeer<JavaViewGroup>().Children.Count;
-
         public void AddView(View child)
         {
             JavaPeer<JavaViewGroup>().AddView(child.JavaPeer<JavaView>());
@@ -131,13 +123,7 @@ namespace Android.Views
     [Flags]
     public enum GravityFlags
     {
-        CenterHorizontal = 1,
-        Left = 3,
-        Right = 5,
-        CenterVertical = 16,
         Center = 17,
-        Top = 48,
-        Bottom = 80,
     }
 }
 
@@ -173,10 +159,6 @@ namespace Android.Graphics
     [Register("android/graphics/Rect", DoNotGenerateAcw = true)]
     public class Rect : Java.Lang.Object
     {
-        public Rect(int left, int top, int right, int bottom) : this(new JavaRect(left, top, right, bottom).Handle, JniHandleOwnership.DoNotTransfer)
-        {
-        }
-
         protected Rect(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
@@ -198,9 +180,6 @@ namespace Android.Util
         Px = 0,
         Dip = 1,
         Sp = 2,
-        Pt = 3,
-        In = 4,
-        Mm = 5,
     }
 }
 
@@ -325,7 +304,6 @@ namespace Java.Host
         }
 
         public JavaActivity Activity { get; set; }
-        public JavaView View { get; set; }
     }
 
     internal class JavaView : JavaObject

@@ -67,7 +67,7 @@ namespace ZenvaRo.Tests.Galvolia
             var (activity, button) = Host();
             var rootView = new FrameLayout(activity);
             var fragment = new Fragment();
-            fragment.Attach(activity, button);
+            fragment.Attach(activity);
             var decorView = activity.Window.DecorView;
 
             foreach (var (tooltip, root) in new[]
@@ -196,7 +196,7 @@ namespace ZenvaRo.Tests.Galvolia
             var (activity, button) = Host();
             var context = new Context();
             var fragment = new Fragment();
-            fragment.Attach(activity, button);
+            fragment.Attach(activity);
 
             foreach (var (myContext, expected) in new[]
             {
