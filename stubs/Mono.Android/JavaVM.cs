@@ -152,9 +152,8 @@ namespace Java.Host
             var name = "mono/" + type.FullName.Replace('.', '/').Replace('+', '_');
             lock (classes)
             {
-                var superName = Enumerable.Repeat(type, 1).Concat(BaseTypes(type))
-                    .Select(t => t.GetCustomAttribute<RegisterAttribute>(false)?.Name).First(n => n != null);
-                return classes.GetValueOrDefault(name) ?? new JavaClass(name, superName,
+                return classes.GetValueOrDefault(name) ?? new JavaClass(name,
+                    Enumerable.Repeat(type, 1).Concat(BaseTypes(type)).Select(t => t.GetCustomAttribute<RegisterAttribute>(false)?.Name).First(n => n != null),
                     type.GetInterfaces().Select(i => i.GetCustomAttribute<RegisterAttribute>()?.Name).Where(n => n != null).ToArray());
             }
         }

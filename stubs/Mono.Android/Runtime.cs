@@ -505,7 +505,7 @@ namespace Java.Host
                     'J' => arg.j,
                     'F' => arg.f,
                     'Z' => arg.z,
-                    _ => JavaObject.Get(arg.l) is JavaString text ? text.Value : JavaObject.Get(arg.l),
+                    _ => JavaObject.Get(arg.l) is var java && java is JavaString text ? text.Value : java,
                 });
             }
             return values.ToArray();
