@@ -118,7 +118,7 @@ namespace ZenvaRo.Identity
 
         public async Task<Object> CreateUserAsync(UniversalPrincipal user, IEnumerable<UserProperty> properties, bool shouldSendPasswordByEmail)
         {
-            var systemUser = this.BuildUser(user, properties);
+            var systemUser = await this.BuildUser(user, properties);
             var url = this.BuildUrl(CONTROLLER_USER, "AddUser", new Dictionary<string, object>()
             {
                 { "shouldSendPasswordByEmail", shouldSendPasswordByEmail }
@@ -128,7 +128,7 @@ namespace ZenvaRo.Identity
 
         public async Task<Object> CreateUserAsync(UniversalPrincipal user, string password, string passwordConfirmation, IEnumerable<UserProperty> properties, bool shouldSendPasswordByEmail)
         {
-            var systemUser = this.BuildUser(user, properties);
+            var systemUser = await this.BuildUser(user, properties);
             var url = this.BuildUrl(CONTROLLER_USER, "AddUserWithPassword", new Dictionary<string, object>()
             {
                 { "shouldSendPasswordByEmail", shouldSendPasswordByEmail }
@@ -183,7 +183,7 @@ namespace ZenvaRo.Identity
         /// </summary>
         public async Task<object> UpdateUserAsync(UniversalPrincipal user, IEnumerable<UserProperty> properties)
         {
-            var systemUser = this.BuildUser(user, properties);
+            var systemUser = await this.BuildUser(user, properties);
             var url = this.BuildUrl(CONTROLLER_USER, "UpdateUser");
             return await _client.Post<object>(url, systemUser);
         }
@@ -264,16 +264,15 @@ namespace ZenvaRo.Identity
         /// properties, and returns the same instance it was given, so the caller's object is
         /// changed. An empty properties list leaves both as empty sequences; a null one throws.
         /// </summary>
-        private UniversalPrincipal BuildUser(UniversalPrincipal user, IEnumerable<UserProperty> properties)
+        private async Task<UniversalPrincipal> BuildUser(UniversalPrincipal user, IEnumerable<UserProperty> properties)
         {
             var userProfiles = Enumerable.Empty<UserProfile>();
             var userProperties = Enumerable.Empty<Property>();
             foreach (var property in properties)
             {
-                // Blocks on the async profile lookup once per property, so the whole build runs
-                // synchronously and each property costs one round trip, even when several share a
-                // profile name.
-                var dBProfile = GetProfileByNameAsync(property.ProfileName).Result;
+                // Awaits the profile lookup once per property, so each property costs one round
+                // trip, even when several share a profile name.
+                var dBProfile = await GetProfileByNameAsync(property.ProfileName);
                 // Each profile is added once: a second property in the same profile finds its Id
                 // already in the list and is skipped here.
                 if (userProfiles.ToList().FindIndex(up => up.Id == dBProfile.Id) == -1)

@@ -22,8 +22,8 @@ namespace ZenvaRo.Identity.Public
         }
         /// <summary>
         /// Converts Value in place and returns the same instance. Nothing changes unless Value,
-        /// InputType and DataType are all set and Value is not blank text. A null property comes
-        /// back as null.
+        /// InputType and DataType are all set, Value is not blank text and a MultiSelect Value is a
+        /// JArray. A null property comes back as null.
         /// </summary>
         public static Property ParseValue(this Property property)
         {
@@ -34,11 +34,16 @@ namespace ZenvaRo.Identity.Public
             if (value != null && eltType != null && DataType != null && !string.IsNullOrWhiteSpace(value.ToString()))
             {
                 // A MultiSelect value is read as a JArray, and each element is converted on its
-                // own into a List<object>.
+                // own into a List<object>; any other value, such as a list from an earlier parse,
+                // is left as it is.
                 if (eltType == "MultiSelect")
                 {
                     var list = new List<object>();
                     var jarray = value as JArray;
+                    if (jarray == null)
+                    {
+                        return property;
+                    }
                     foreach(var el in jarray)
                     {
                         var temp = DataTypeHelper.ConvertToClrType(el.Value<dynamic>(), DataType.Value);

@@ -1,5 +1,8 @@
+using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -17,6 +20,19 @@ namespace ZenvaRo.Tests.Identity
         public IdentityClientTests(ServicesFixture services)
         {
             _client = new IdentityClient(services.Address, "token-1");
+        }
+
+        /// <summary>
+        /// A UI thread's context: one thread runs the posted continuations in turn.
+        /// </summary>
+        private sealed class UiContext : SynchronizationContext
+        {
+            public BlockingCollection<Action> Queue { get; } = new BlockingCollection<Action>();
+
+            public override void Post(SendOrPostCallback d, object state)
+            {
+                Queue.Add(() => d(state));
+            }
         }
 
         private async Task<string> Create(string userName, string password)
@@ -71,6 +87,23 @@ namespace ZenvaRo.Tests.Identity
             Assert.Equal("Updated", updated.LastName);
             Assert.Equal(new[] { "region East" }, updated.Properties.Select(p => $"{p.Id} {p.Value}"));
             Assert.Null(await _client.CreateUserAsync(new UniversalPrincipal { UserName = "t-refused" }, "a", "b"));
+
+            var ui = new UiContext();
+            Task<object> fromUi = null;
+            var uiThread = new Thread(() =>
+            {
+                SynchronizationContext.SetSynchronizationContext(ui);
+                fromUi = _client.CreateUserAsync(new UniversalPrincipal { UserName = "t-ui" }, new[] { new UserProperty("quota", "Sales", 1) });
+                fromUi.ContinueWith(t => ui.Queue.CompleteAdding());
+                foreach (var action in ui.Queue.GetConsumingEnumerable())
+                {
+                    action();
+                }
+            }) { IsBackground = true };
+            uiThread.Start();
+
+            Assert.True(uiThread.Join(TimeSpan.FromSeconds(20)));
+            Assert.NotNull(await fromUi);
         }
 
         [Fact]
