@@ -337,12 +337,12 @@ namespace Java.Interop
         }
 
         /// <summary>
-        /// Finds "javaType:ManagedType" among the mappings; "Outer/Nested" names a nested type.
+        /// Finds "javaType:ManagedType" among the mappings and gives the managed name as written.
         /// </summary>
         public static string LookupTypeMapping(string[] mappings, string javaType)
         {
             var mapping = mappings.FirstOrDefault(m => m.StartsWith(javaType + ":", StringComparison.Ordinal));
-            return mapping?.Substring(javaType.Length + 1).Replace('/', '+');
+            return mapping?.Substring(javaType.Length + 1);
         }
 
         internal static Type Lookup(string javaClass)

@@ -22,9 +22,9 @@ namespace Java.Interop
 			// An unknown Java class yields null rather than throwing.
 			if (type == null) return null;
 			// The mapped name is read by Type.GetType, so the managed side of each entry must
-			// resolve through that call; a "/" separating an outer and nested class is taken to
-			// mean nested, which is how the wrapped ViewTooltip types are written.
-			return System.Type.GetType (type);
+			// resolve through that call; a "/" separating an outer and nested class, which is how
+			// the wrapped ViewTooltip types are written, becomes the "+" that Type.GetType reads.
+			return System.Type.GetType (type.Replace ('/', '+'));
 		}
 
 		static System.Type lookup_com_github_galvolia_viewtooltip_package (string klass)
