@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 namespace ZenvaRo.Entities
 {
@@ -14,15 +15,17 @@ namespace ZenvaRo.Entities
         public IEnumerable<FindExpression> Intersection
         {
             get { return _intersection; }
-            // The cast throws unless the value is a List<FindExpression>; null is accepted.
-            set { _intersection = (List<FindExpression>)value; }
+            // A List<FindExpression> is kept as given, any other sequence is copied into one;
+            // null is accepted.
+            set { _intersection = value as List<FindExpression> ?? value?.ToList(); }
         }
 
         public IEnumerable<FindExpression> Union
         {
             get { return _union; }
-            // The cast throws unless the value is a List<FindExpression>; null is accepted.
-            set { _union = (List<FindExpression>)value; }
+            // A List<FindExpression> is kept as given, any other sequence is copied into one;
+            // null is accepted.
+            set { _union = value as List<FindExpression> ?? value?.ToList(); }
         }
 
         public FindExpressionOperator Operator { get; set; }

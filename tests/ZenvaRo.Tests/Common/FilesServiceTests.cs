@@ -43,16 +43,19 @@ namespace ZenvaRo.Tests.Common
 
             Assert.Equal(new[] { "roundtrip", "Item", "1" }, new[] { file.MsName, file.EntityName, file.Version });
             Assert.Equal(new[] { "a:1", "b:2" }, file.Data.Select(i => $"{i.Code}:{i.Count}"));
-            Assert.False(File.Exists("roundtrip_v1_Item.json"));
+            Assert.Empty(Directory.GetFiles(".", "*roundtrip_v1_Item.json"));
         }
 
         [Fact]
-        public async Task Export_GivesNullWhenTheScratchFileExists()
+        public async Task Export_IsNotStoppedByALeftoverFileOfTheSameName()
         {
             File.WriteAllText("taken_v1_Item.json", "");
             try
             {
-                Assert.Null(await Service("taken").Export(new[] { new Item() }));
+                var stream = await Service("taken").Export(new[] { new Item { Code = "a" } });
+
+                Assert.Contains("\"Code\":\"a\"", new StreamReader(stream).ReadToEnd());
+                Assert.Equal("", File.ReadAllText("taken_v1_Item.json"));
             }
             finally
             {

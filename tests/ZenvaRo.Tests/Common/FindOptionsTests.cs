@@ -1,5 +1,6 @@
 using System.Linq;
 using Xunit;
+using ZenvaRo.Common.Entities;
 using ZenvaRo.Entities;
 
 namespace ZenvaRo.Tests.Common
@@ -16,6 +17,13 @@ namespace ZenvaRo.Tests.Common
             Assert.Equal(new[] { "EntityId = 3", "ProductId = p1" }, products.Union.Select(e => $"{e.Property} {e.Operator} {e.Value}"));
             Assert.Empty(entities.Intersection);
             Assert.Empty(products.Intersection);
+
+            var expressions = new[] { new FindExpression("Name", QueryOperators.Equal, "a") };
+            var assigned = new FindOptions { Intersection = expressions, Union = expressions.Where(e => e.Property == "Name") };
+            assigned.AddUnion("Name", QueryOperators.Equal, "b");
+
+            Assert.Equal(expressions, assigned.Intersection);
+            Assert.Equal(new object[] { "a", "b" }, assigned.Union.Select(e => (object)e.Value));
         }
     }
 }

@@ -33,11 +33,12 @@ namespace Zenvaro.Common.Files
             // Example: MsName "orders", Version "2", EntityName "Item" gives
             // "orders_v2_Item.json".
             var fileName = this.MsName + "_v" + this.Version + "_" + this.EntityName + ".json";
-            // Export writes a scratch file in the working directory, so an existing file with that
-            // name makes it return null.
-            if (!File.Exists("./" + fileName))
+            // Export writes a scratch file in the working directory under a name of its own, so
+            // neither another export of the same entity nor a file left behind gets in its way.
+            var scratchPath = "./" + System.Guid.NewGuid().ToString("N") + "_" + fileName;
+            if (!File.Exists(scratchPath))
             {            
-                using (var fs = File.Create("./" + fileName))
+                using (var fs = File.Create(scratchPath))
                 {
                     var json = JsonConvert.SerializeObject(fileC);
                     byte[] byteArray = Encoding.UTF8.GetBytes(json);
@@ -46,7 +47,7 @@ namespace Zenvaro.Common.Files
                     // deleted right after.
                     memStream = new MemoryStream(byteArray);
                 }
-                File.Delete("./" + fileName);
+                File.Delete(scratchPath);
                 return memStream;
 
             }
@@ -80,7 +81,7 @@ namespace Zenvaro.Common.Files
             byte[] data = new byte[stream.Length];
             // The length is cast to int, so uploads over int.MaxValue bytes cannot be read this
             // way.
-            await stream.ReadAsync(data, 0, (int)stream.Length);
+            await stream.ReadExactlyAsync(data, 0, (int)stream.Length);
             string resultAll = System.Text.Encoding.UTF8.GetString(data);
             try
             {
