@@ -67,7 +67,7 @@ namespace Zenvaro.Common.Files
             // ignores case.
             if (file == null || file.ContentType != "application/json" || !System.Text.RegularExpressions.Regex.Match(file.FileName, Regex_JsonExtension, System.Text.RegularExpressions.RegexOptions.IgnoreCase).Success)
             {
-                return new Error(10100.ToString(), FileErrorMessages.FileNotValid);
+                return new Error(((int)FileErrors.FileNotValid).ToString(), FileErrorMessages.FileNotValid);
             }
             FileStructure<T> obj = new FileStructure<T>();
 
@@ -75,7 +75,7 @@ namespace Zenvaro.Common.Files
             // An empty upload is reported with its own code, 10300, before any parsing.
             if(stream.Length == 0)
             {
-                return new Error(10300.ToString(), FileErrorMessages.EmptyFile);
+                return new Error(((int)FileErrors.EmptyFile).ToString(), FileErrorMessages.EmptyFile);
             }
             stream.Position = 0;
             byte[] data = new byte[stream.Length];
@@ -91,14 +91,14 @@ namespace Zenvaro.Common.Files
                 // An empty Data list counts as a schema error, not as a valid empty import.
                 if (!obj.Data.Any())
                 {
-                    return new Error(10200.ToString(), FileErrorMessages.InvalidFileSchema);
+                    return new Error(((int)FileErrors.InvalidFileSchema).ToString(), FileErrorMessages.InvalidFileSchema);
                 }
 
                 // Header values must match this service exactly, with case-sensitive comparison.
                 if (!obj.MsName.Equals(this.MsName) || !obj.EntityName.Equals(this.EntityName) ||
                     !obj.Version.Equals(this.Version))
                 {
-                    return new Error(10200.ToString(), FileErrorMessages.InvalidFileSchema);
+                    return new Error(((int)FileErrors.InvalidFileSchema).ToString(), FileErrorMessages.InvalidFileSchema);
                 }
 
                 if (IdentifierFields != null)
@@ -118,7 +118,7 @@ namespace Zenvaro.Common.Files
                             // Only the first duplicated value is reported, and fields are checked
                             // in the given order.
                             string message = $"List of {this.EntityName} contains duplicate {field} values :{result.First()}";
-                            return new Error(10200.ToString(), message);
+                            return new Error(((int)FileErrors.InvalidFileSchema).ToString(), message);
                         }
                     }
                 }
@@ -128,7 +128,7 @@ namespace Zenvaro.Common.Files
             }
             catch
             {
-                return new Error(10200.ToString(),FileErrorMessages.InvalidFileSchema);
+                return new Error(((int)FileErrors.InvalidFileSchema).ToString(), FileErrorMessages.InvalidFileSchema);
             }
         }
     }
