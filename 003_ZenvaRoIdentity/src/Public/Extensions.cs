@@ -29,14 +29,14 @@ namespace ZenvaRo.Identity.Public
         {
             // convert property.Value to a list of objects
             object value = property?.Value;
-            string eltType = property?.InputType;
-            var DataType = property?.DataType;
-            if (value != null && eltType != null && DataType != null && !string.IsNullOrWhiteSpace(value.ToString()))
+            string inputType = property?.InputType;
+            var dataType = property?.DataType;
+            if (value != null && inputType != null && dataType != null && !string.IsNullOrWhiteSpace(value.ToString()))
             {
                 // A MultiSelect value is read as a JArray, and each element is converted on its
                 // own into a List<object>; any other value, such as a list from an earlier parse,
                 // is left as it is.
-                if (eltType == "MultiSelect")
+                if (inputType == "MultiSelect")
                 {
                     var list = new List<object>();
                     var jarray = value as JArray;
@@ -46,8 +46,7 @@ namespace ZenvaRo.Identity.Public
                     }
                     foreach(var el in jarray)
                     {
-                        var temp = DataTypeHelper.ConvertToClrType(el.Value<dynamic>(), DataType.Value);
-                        list.Add(temp);
+                        list.Add(DataTypeHelper.ConvertToClrType(el.Value<dynamic>(), dataType.Value));
                     }
                     property.Value = list;
                 }

@@ -25,7 +25,7 @@ namespace Zenvaro.Common.Files
         public async Task<Stream> Export(IEnumerable<T> tList)
         {
 
-            var fileC = new FileStructure<T>
+            var fileStructure = new FileStructure<T>
             { MsName = this.MsName, EntityName = this.EntityName, Version = this.Version, Data = tList };
 
             Stream memStream = new MemoryStream();
@@ -40,7 +40,7 @@ namespace Zenvaro.Common.Files
             {            
                 using (var fs = File.Create(scratchPath))
                 {
-                    var json = JsonConvert.SerializeObject(fileC);
+                    var json = JsonConvert.SerializeObject(fileStructure);
                     byte[] byteArray = Encoding.UTF8.GetBytes(json);
                     await fs.WriteAsync(byteArray, 0, byteArray.Length);
                     // The returned stream is built from the same bytes, so the scratch file can be
@@ -82,12 +82,12 @@ namespace Zenvaro.Common.Files
             // The length is cast to int, so uploads over int.MaxValue bytes cannot be read this
             // way.
             await stream.ReadExactlyAsync(data, 0, (int)stream.Length);
-            string resultAll = System.Text.Encoding.UTF8.GetString(data);
+            string json = System.Text.Encoding.UTF8.GetString(data);
             try
             {
                 // Any parse failure, or a null Data or header field, throws and ends in the catch
                 // as 10200.
-                obj = JsonConvert.DeserializeObject<FileStructure<T>>(resultAll);
+                obj = JsonConvert.DeserializeObject<FileStructure<T>>(json);
                 // An empty Data list counts as a schema error, not as a valid empty import.
                 if (!obj.Data.Any())
                 {
@@ -108,8 +108,8 @@ namespace Zenvaro.Common.Files
                         // Groups items by the named property through reflection; a name missing on
                         // T throws and lands in the catch.
                         var result =
-                        from benefit in obj.Data
-                        group benefit by benefit.GetType().GetProperty(field).GetValue(benefit, null) into g
+                        from item in obj.Data
+                        group item by item.GetType().GetProperty(field).GetValue(item, null) into g
                         where g.Count() > 1
                         select g.Key;
 
